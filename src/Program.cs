@@ -35,6 +35,8 @@ namespace qv_set_license
       {
         ChannelFactory = { Endpoint = { Behaviors = { serviceKey } } }
       };
+      // Mono's NTLM transport needs a user name where Windows takes the logged-on user's.
+      client.ClientCredentials.UserName.UserName = Environment.UserName;
       return client;
     }
 
