@@ -47,7 +47,7 @@ def read_license(call):
     if license is None:
         raise Fault("No license was given.")
     return {name: text(license, name, DATA)
-            for name in ("Control", "Corporation", "LicenseType", "Name", "Serial", "SignedKey", "UseSignedKey")}
+            for name in ("Control", "Serial", "SignedKey", "UseSignedKey")}
 
 
 def license_error(license, serial_needed):
