@@ -30,7 +30,6 @@ SERVICES = {
 }
 SERVER_NAMES = dict(SERVICES["QlikViewServer"])
 issued_keys = set()
-restarted = set()
 
 
 class Fault(Exception):
@@ -89,12 +88,13 @@ def get_services(call):
 def save_license(call):
     license = read_license(call)
     guid = text(call, "serviceID")
-    target = "the publisher" if guid == EMPTY_GUID else None
-    if target is None:
-        if guid not in SERVER_NAMES:
-            result = "No server service has the ID %s." % guid
-            return "SaveLicense serial %s: %s" % (license["Serial"], result), escape(result)
+    if guid == EMPTY_GUID:
+        target = "the publisher"
+    elif guid in SERVER_NAMES:
         target = "service " + SERVER_NAMES[guid]
+    else:
+        result = "No server service has the ID %s." % guid
+        return "SaveLicense serial %s: %s" % (license["Serial"], result), escape(result)
     result = license_error(license, True) or \
         "The license check refused serial %s for %s." % (license["Serial"], target)
     return "SaveLicense serial %s for %s: %s" % (license["Serial"], target, result), escape(result)
@@ -109,7 +109,6 @@ def save_new_license_ex(call):
 
 def restart_qvs(call):
     name = server_name(text(call, "qvsID"))
-    restarted.add(name)
     return "RestartQVS %s: restarted" % name, ""
 
 
@@ -117,7 +116,7 @@ def save_new_license(call):
     license = read_license(call)
     name = server_name(text(call, "qvsID"))
     license_service = text(call, "licenseServiceName")
-    if license_service not in [name for _, name in SERVICES["LicenseService"]]:
+    if license_service not in [service for _, service in SERVICES["LicenseService"]]:
         raise Fault("No license service is named '%s'." % license_service)
     error = license_error(license, False)
     if error:
