@@ -1,5 +1,5 @@
 namespace qv_set_license.QMSAPI4 {
-    // The messages, status flag and document type that the IQTService contracts in Reference.3.cs
+    // The messages, status flag and document type that the IQTService contracts in QTServiceContracts.cs
     // and DocumentNode name. Nothing calls these operations, so they stay empty.
     public enum eStatusFlag { }
     
