@@ -45,20 +45,20 @@ namespace qv_set_license
       if (args.Length < 2)
       {
         Console.WriteLine("Missing arguments.");
-        Console.Write(PrintHelp());
+        Console.Write(GetHelpText());
         Environment.Exit(2);
       }
       if (args[0].Trim().Length < 1)
       {
         Console.WriteLine("Missing argument 'server'! This is the hostname of the server with the QMS service.");
-        Console.Write(PrintHelp());
+        Console.Write(GetHelpText());
         Environment.Exit(2);
         return;
       }
       if (args[1].Trim().Length < 1)
       {
         Console.WriteLine("Missing argument 'mode'! Either use 'LEF' or 'SIGNED'.");
-        Console.Write(PrintHelp());
+        Console.Write(GetHelpText());
         Environment.Exit(2);
         return;
       }
@@ -79,7 +79,7 @@ namespace qv_set_license
             if (args.Length < 7)
             {
               Console.WriteLine("Missing arguments.");
-              Console.Write(PrintHelp());
+              Console.Write(GetHelpText());
               Environment.Exit(2);
             }
             string licenseType = args[2].Trim().ToUpper();
@@ -119,7 +119,7 @@ namespace qv_set_license
             if (args.Length < 3)
             {
               Console.WriteLine("Missing arguments.");
-              Console.Write(PrintHelp());
+              Console.Write(GetHelpText());
               Environment.Exit(2);
             }
             string jwt = args[2].Trim();
@@ -153,7 +153,7 @@ namespace qv_set_license
 
         default:
           Console.WriteLine("Faulty argument 'mode'! Either use 'LEF' or 'SIGNED'.");
-          Console.Write(PrintHelp());
+          Console.Write(GetHelpText());
           Environment.Exit(2);
           break;
       }
@@ -164,7 +164,7 @@ namespace qv_set_license
     /// <summary>
     /// The exit codes listed here must match the Environment.Exit values used in Main.
     /// </summary>
-    private static string PrintHelp()
+    private static string GetHelpText()
     {
       var help = new System.Text.StringBuilder();
       help.AppendLine();
