@@ -29,11 +29,10 @@ namespace qv_set_license
           }
         }
       };
-      // This behavior adds a service key header to every request.
-      var serviceKey = new ServiceKeyEndpointBehavior();
       var client = new QMSAPI4.QMS5Client(binding, endpointAddress)
       {
-        ChannelFactory = { Endpoint = { Behaviors = { serviceKey } } }
+        // This behavior adds a service key header to every request.
+        ChannelFactory = { Endpoint = { Behaviors = { new ServiceKeyEndpointBehavior() } } }
       };
       // Mono's NTLM transport needs a user name where Windows takes the logged-on user's.
       client.ClientCredentials.UserName.UserName = Environment.UserName;
